@@ -90,7 +90,7 @@ namespace uniquestion
         /// </summary>
         private void button_qtypes_New_Click(object sender, EventArgs e)
         {
-            FormQTypes formQtypes = new FormQTypes(FormQTypes.OperationList.insertNew, 0);
+            FormQTypes formQtypes = new FormQTypes(FormQTypes.IS_NEW, 0);
             formQtypes.ShowDialog();
             // The grid reloads only if the flag was set while the dialog was open. Clearing it
             // afterwards keeps a later dialog that changed nothing from triggering a reload.
@@ -112,7 +112,7 @@ namespace uniquestion
             {
                 // The id is read from the first grid column, the bound qtypes_id, and converted to
                 // Int16. An id above 32767 would overflow.
-                FormQTypes formQtypes = new FormQTypes(FormQTypes.OperationList.modify, Convert.ToInt16(dataGrid_qtypes.CurrentRow.Cells[0].FormattedValue));
+                FormQTypes formQtypes = new FormQTypes(FormQTypes.IS_EDIT, Convert.ToInt16(dataGrid_qtypes.CurrentRow.Cells[0].FormattedValue));
                 formQtypes.ShowDialog();
                 if (tabqtypes_reload)
                 {
@@ -149,7 +149,7 @@ namespace uniquestion
                 }
                 else
                 {
-                    FormQTypes formQtypes = new FormQTypes(FormQTypes.OperationList.delete, Convert.ToInt16(dataGrid_qtypes.CurrentRow.Cells[0].FormattedValue));
+                    FormQTypes formQtypes = new FormQTypes(FormQTypes.IS_DELETE, Convert.ToInt16(dataGrid_qtypes.CurrentRow.Cells[0].FormattedValue));
                     formQtypes.ShowDialog();
                     if (tabqtypes_reload)
                     {
@@ -167,7 +167,7 @@ namespace uniquestion
         {
             if (dataGrid_qtypes.RowCount != 0)
             {
-                FormQTypes formQtypes = new FormQTypes(FormQTypes.OperationList.view, Convert.ToInt16(dataGrid_qtypes.CurrentRow.Cells[0].FormattedValue));
+                FormQTypes formQtypes = new FormQTypes(FormQTypes.IS_VIEW, Convert.ToInt16(dataGrid_qtypes.CurrentRow.Cells[0].FormattedValue));
                 formQtypes.ShowDialog();
             }
         }
@@ -197,7 +197,7 @@ namespace uniquestion
         /// </summary>
         private void button_qquestions_New_Click(object sender, EventArgs e)
         {
-            FormQQuestions formQQuestions = new FormQQuestions(FormQQuestions.OperationList.insertNew, 0);
+            FormQQuestions formQQuestions = new FormQQuestions(FormQQuestions.IS_NEW, 0);
             formQQuestions.ShowDialog();
             if (tabqquestions_reload)
             {
@@ -213,7 +213,7 @@ namespace uniquestion
         {
             if (dataGrid_qquestions.RowCount != 0)
             {
-                FormQQuestions formQQuestions = new FormQQuestions(FormQQuestions.OperationList.modify, Convert.ToInt16(dataGrid_qquestions.CurrentRow.Cells[0].FormattedValue));
+                FormQQuestions formQQuestions = new FormQQuestions(FormQQuestions.IS_EDIT, Convert.ToInt16(dataGrid_qquestions.CurrentRow.Cells[0].FormattedValue));
                 formQQuestions.ShowDialog();
                 if (tabqquestions_reload)
                 {
@@ -249,7 +249,7 @@ namespace uniquestion
                 }
                 else
                 {
-                    FormQQuestions formQQuestions = new FormQQuestions(FormQQuestions.OperationList.delete, Convert.ToInt16(dataGrid_qquestions.CurrentRow.Cells[0].FormattedValue));
+                    FormQQuestions formQQuestions = new FormQQuestions(FormQQuestions.IS_DELETE, Convert.ToInt16(dataGrid_qquestions.CurrentRow.Cells[0].FormattedValue));
                     formQQuestions.ShowDialog();
                     if (tabqquestions_reload)
                     {
@@ -267,7 +267,7 @@ namespace uniquestion
         {
             if (dataGrid_qquestions.RowCount != 0)
             {
-                FormQQuestions formQQuestions = new FormQQuestions(FormQQuestions.OperationList.view, Convert.ToInt16(dataGrid_qquestions.CurrentRow.Cells[0].FormattedValue));
+                FormQQuestions formQQuestions = new FormQQuestions(FormQQuestions.IS_VIEW, Convert.ToInt16(dataGrid_qquestions.CurrentRow.Cells[0].FormattedValue));
                 formQQuestions.ShowDialog();
             }
         }
@@ -297,7 +297,7 @@ namespace uniquestion
         /// </summary>
         private void button_exams_New_Click(object sender, EventArgs e)
         {
-            FormExams formExams = new FormExams(FormExams.OperationList.insertNew, 0);
+            FormExams formExams = new FormExams(FormExams.IS_NEW, 0);
             formExams.ShowDialog();
             if (tabexams_reload)
             {
@@ -313,7 +313,7 @@ namespace uniquestion
         {
             if (dataGrid_exams.RowCount != 0)
             {
-                FormExams formExams = new FormExams(FormExams.OperationList.modify, Convert.ToInt16(dataGrid_exams.CurrentRow.Cells[0].FormattedValue));
+                FormExams formExams = new FormExams(FormExams.IS_EDIT, Convert.ToInt16(dataGrid_exams.CurrentRow.Cells[0].FormattedValue));
                 formExams.ShowDialog();
                 if (tabexams_reload)
                 {
@@ -332,7 +332,7 @@ namespace uniquestion
             {
                 // Exams are not checked for references before the delete dialog opens, unlike
                 // types and questions.
-                FormExams formExams = new FormExams(FormExams.OperationList.delete, Convert.ToInt16(dataGrid_exams.CurrentRow.Cells[0].FormattedValue));
+                FormExams formExams = new FormExams(FormExams.IS_DELETE, Convert.ToInt16(dataGrid_exams.CurrentRow.Cells[0].FormattedValue));
                 formExams.ShowDialog();
                 if (tabexams_reload)
                 {
@@ -349,7 +349,7 @@ namespace uniquestion
         {
             if (dataGrid_exams.RowCount != 0)
             {
-                FormExams formExams = new FormExams(FormExams.OperationList.view, Convert.ToInt16(dataGrid_exams.CurrentRow.Cells[0].FormattedValue));
+                FormExams formExams = new FormExams(FormExams.IS_VIEW, Convert.ToInt16(dataGrid_exams.CurrentRow.Cells[0].FormattedValue));
                 formExams.ShowDialog();
             }
         }

@@ -42,6 +42,8 @@ namespace uniquestion
                 MessageBox.Show("Can't connect to database");
                 Environment.Exit(1);
             }
+            // create the tables that a new database lacks
+            new SQLiteCommand(System.IO.File.ReadAllText(AppDomain.CurrentDomain.BaseDirectory + "schema.sql"), configurationDB_c).ExecuteNonQuery();
 
             formMain = new FormMain();
             Application.Run(formMain);
