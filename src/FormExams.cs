@@ -90,9 +90,8 @@ namespace uniquestion
 
             textBox_exams_name.Text = ds.Tables[0].Rows[0]["exams_name"].ToString();
             textBox_exams_header.Text = ds.Tables[0].Rows[0]["exams_header"].ToString();
-            // The date text round-trips through the picker, so the stored value must be in a form
-            // the picker can parse.
-            dateTimePicker_exams_date.Text = ds.Tables[0].Rows[0]["exams_date"].ToString();
+            // The stored date is set as the picker's Value, not parsed from its display text.
+            dateTimePicker_exams_date.Value = Convert.ToDateTime(ds.Tables[0].Rows[0]["exams_date"]);
         }
 
         /// <summary>
@@ -230,7 +229,7 @@ namespace uniquestion
                     da.InsertCommand.CommandText = "insert into exams(exams_name, exams_header, exams_date) values(@exams_name, @exams_header, @exams_date)";
                     da.InsertCommand.Parameters.Add("@exams_name", DbType.String, 16).Value = textBox_exams_name.Text;
                     da.InsertCommand.Parameters.Add("@exams_header", DbType.String).Value = textBox_exams_header.Text;
-                    da.InsertCommand.Parameters.Add("@exams_date", DbType.Date).Value = dateTimePicker_exams_date.Text;
+                    da.InsertCommand.Parameters.Add("@exams_date", DbType.Date).Value = dateTimePicker_exams_date.Value;
                     da.InsertCommand.ExecuteNonQuery();
 
                     ds = new DataSet();
@@ -290,7 +289,7 @@ namespace uniquestion
                     da.UpdateCommand.CommandText = "update exams set exams_name = @exams_name, exams_header = @exams_header, exams_date = @exams_date where exams_id = @exams_id";
                     da.UpdateCommand.Parameters.Add("@exams_name", DbType.String, 16).Value = textBox_exams_name.Text;
                     da.UpdateCommand.Parameters.Add("@exams_header", DbType.String).Value = textBox_exams_header.Text;
-                    da.UpdateCommand.Parameters.Add("@exams_date", DbType.Date).Value = dateTimePicker_exams_date.Text;
+                    da.UpdateCommand.Parameters.Add("@exams_date", DbType.Date).Value = dateTimePicker_exams_date.Value;
                     da.UpdateCommand.Parameters.Add("@exams_id", DbType.Int16, 11).Value = id;
                     da.UpdateCommand.ExecuteNonQuery();
                     
