@@ -695,6 +695,8 @@ namespace uniquestion
                 }
                 else
                 {
+                    // Split removed the line break, so each continuation line starts its own.
+                    exams += "\n";
                     for (int d = 0; d < 10; d++)
                         exams += " ";
                     exams += "|  ";
