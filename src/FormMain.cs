@@ -400,7 +400,7 @@ namespace uniquestion
                 try
                 {
                     // Text that is not a number, or a number outside the Int16 range, throws here.
-                    // The catch below then ends the click with no message. The text box MaxLength
+                    // The catch below then ends the click with its message. The text box MaxLength
                     // of 4 keeps entries at or below 9999.
                     examsnum = Convert.ToInt16(textBox_exams_makenum.Text.ToString());
 
@@ -580,8 +580,9 @@ namespace uniquestion
                         MessageBox.Show("Please insert the number of exams to build");
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
