@@ -349,8 +349,8 @@ namespace uniquestion
         {
             // Nothing happens when no row is selected; the selected row need not be ticked.
             if (checkedListBox_qquestions.SelectedIndex == -1) return;
-            FormQQuestions fType = new FormQQuestions(FormQQuestions.IS_VIEW, ((questionItem)checkedListBox_qquestions.SelectedItem).id);
-            fType.ShowDialog();
+            FormQQuestions formQQuestions = new FormQQuestions(FormQQuestions.IS_VIEW, ((questionItem)checkedListBox_qquestions.SelectedItem).id);
+            formQQuestions.ShowDialog();
         }
     }
 }
