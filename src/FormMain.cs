@@ -402,7 +402,7 @@ namespace uniquestion
                     // Text that is not a number, or a number outside the Int16 range, throws here.
                     // The catch below then ends the click with its message. The text box MaxLength
                     // of 4 keeps entries at or below 9999.
-                    examsnum = Convert.ToInt16(textBox_exams_makenum.Text.ToString());
+                    examsnum = Convert.ToInt16(textBox_exams_makenum.Text);
 
                     // Zero or a negative count builds nothing and asks the user for a number
                     // instead.

@@ -26,7 +26,7 @@ namespace uniquestion
             // The database file is named after the product and sits in the program folder.
             // New=True lets the file be created when it is missing.
             configurationDB_c.ConnectionString = "Data Source=" + AppDomain.CurrentDomain.BaseDirectory + Application.ProductName + ".config.db;" +
-                "Version=3;New=" + "True" + ";Compress=" + "True" + ";";
+                "Version=3;New=True;Compress=True;";
             try
             {
                 configurationDB_c.Open();
