@@ -79,8 +79,6 @@ namespace uniquestion
             DataSet ds = new DataSet();
             System.Data.SQLite.SQLiteDataAdapter da;
 
-            ds = new DataSet();
-
             da = new System.Data.SQLite.SQLiteDataAdapter();
             da.SelectCommand = new System.Data.SQLite.SQLiteCommand();
             da.SelectCommand.Connection = Program.configurationDB_c;
@@ -103,8 +101,6 @@ namespace uniquestion
             DataSet ds = new DataSet();
             DataSet ds2 = new DataSet();
             System.Data.SQLite.SQLiteDataAdapter da;
-
-            ds = new DataSet();
 
             da = new System.Data.SQLite.SQLiteDataAdapter();
             da.SelectCommand = new System.Data.SQLite.SQLiteCommand();

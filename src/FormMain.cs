@@ -74,7 +74,6 @@ namespace uniquestion
             DataSet DS1 = new DataSet();
             SQLiteDataAdapter DA1 = new SQLiteDataAdapter();
             //load qtypes
-            DS1 = new DataSet();
             DA1.SelectCommand = new SQLiteCommand();
             DA1.SelectCommand.Connection = Program.configurationDB_c;
             DA1.SelectCommand.CommandText = "select qtypes_id, qtypes_name from qtypes";
@@ -133,7 +132,6 @@ namespace uniquestion
                 DataSet DS1 = new DataSet();
                 SQLiteDataAdapter DA1 = new SQLiteDataAdapter();
 
-                DS1 = new DataSet();
                 DA1.SelectCommand = new SQLiteCommand();
                 DA1.SelectCommand.Connection = Program.configurationDB_c;
                 DA1.SelectCommand.CommandText = "select * from qquestions where qtypes_id = @qtypes_id";
@@ -182,7 +180,6 @@ namespace uniquestion
             DataSet DS1 = new DataSet();
             SQLiteDataAdapter DA1 = new SQLiteDataAdapter();
             //load qquestions
-            DS1 = new DataSet();
             DA1.SelectCommand = new SQLiteCommand();
             DA1.SelectCommand.Connection = Program.configurationDB_c;
             DA1.SelectCommand.CommandText = "select qquestions_id, qquestions_question from qquestions";
@@ -234,7 +231,6 @@ namespace uniquestion
                 DataSet DS1 = new DataSet();
                 SQLiteDataAdapter DA1 = new SQLiteDataAdapter();
 
-                DS1 = new DataSet();
                 DA1.SelectCommand = new SQLiteCommand();
                 DA1.SelectCommand.Connection = Program.configurationDB_c;
                 DA1.SelectCommand.CommandText = "select * from qtoe where qquestions_id = @qquestions_id";
@@ -282,7 +278,6 @@ namespace uniquestion
             DataSet DS1 = new DataSet();
             SQLiteDataAdapter DA1 = new SQLiteDataAdapter();
             //load exams
-            DS1 = new DataSet();
             DA1.SelectCommand = new SQLiteCommand();
             DA1.SelectCommand.Connection = Program.configurationDB_c;
             DA1.SelectCommand.CommandText = "select exams_id, exams_name from exams";
@@ -440,7 +435,6 @@ namespace uniquestion
                             SQLiteDataAdapter DA1 = new SQLiteDataAdapter();
 
                             //read exams info
-                            DS1 = new DataSet();
                             DA1.SelectCommand = new SQLiteCommand();
                             DA1.SelectCommand.Connection = Program.configurationDB_c;
                             DA1.SelectCommand.CommandText = "select exams_id, exams_date, exams_name, exams_header from exams where exams_id = @exams_id";
