@@ -423,7 +423,6 @@ namespace uniquestion
                             //
                             string exams_date = "";
                             string exams_date_n = "";
-                            string exams_name = "";
                             string exams_header = "";
                             string exams_id = "";
                             // The copy number is zero-padded to eight digits (7 becomes
@@ -449,7 +448,6 @@ namespace uniquestion
                             exams_date = String.Format("{0:dd/MM/yyyy}", Convert.ToDateTime(DS1.Tables[0].Rows[0]["exams_date"].ToString()));
                             exams_date_n = String.Format("{0:ddMMyyyy}", Convert.ToDateTime(DS1.Tables[0].Rows[0]["exams_date"].ToString()));
                             exams_header = DS1.Tables[0].Rows[0]["exams_header"].ToString();
-                            exams_name = DS1.Tables[0].Rows[0]["exams_name"].ToString();
                             exams_id = DS1.Tables[0].Rows[0]["exams_id"].ToString();
 
                             //set head
